@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+using ReminderBase;
+
+namespace StartupHost
+{
+    static class AppStartup
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FormWithdrawBase());
+        }
+    }
+}
