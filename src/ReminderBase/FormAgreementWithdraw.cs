@@ -9,7 +9,6 @@ namespace ReminderBase
         public FormAgreementWithdraw()
         {
             Startup2.Bootstrapper.Warmup();
-            YOtoiSuEPXobXLYDonV(this);
             InitializeComponent();
         }
 

@@ -20,7 +20,6 @@ namespace ReminderBase
 		public FormMinOption(bool minChooseNormal)
 		{
 			Startup2.Bootstrapper.Warmup();
-			qEUZBIMCyMJpcuQUm7p(this);
 			InitializeComponent();
 			rbMinChooseNormal.Checked = minChooseNormal;
 		}

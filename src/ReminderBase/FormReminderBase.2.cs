@@ -10,7 +10,7 @@ namespace ReminderBase
     {
         private void OnRefreshRequested(object sender, EventArgs e)
         {
-            ReminderGrid.Rows.Clear();
+            mkt.Clear();
             if (!ValidateCarrierInputs())
             {
                 return;
@@ -41,7 +41,7 @@ namespace ReminderBase
                 }
 
             }
-            string zfs = row.Cells["zfb00"].Value.ToString();
+            string zfs = row.Cells[StringResources.StringLookup.IM0WoZKgfo(422)].Value.ToString();
             if (zfs.Contains("%"))
             {
                 zfs = zfs.Substring(0, zfs.Length - ("%").Length);
@@ -57,7 +57,7 @@ namespace ReminderBase
                 cl = Color.Green;
             }
             else { cl = Color.Black; }
-            for (int i = 0; i <= row.Cells["zfb00"].ColumnIndex; i++)
+            for (int i = 0; i <= row.Cells[StringResources.StringLookup.IM0WoZKgfo(422)].ColumnIndex; i++)
             {
                 row.Cells[i].Style.ForeColor = cl;
             }
@@ -69,14 +69,14 @@ namespace ReminderBase
             {
                 ReadThreadSleep = 0m;
             }
-            mkt.SleepTime = ReadThreadSleep;
-            IEnumerator it = ReminderGrid.Rows.GetEnumerator();
+            mkt.ThreadReadFromWeb(ReadThreadSleep);
+            IEnumerator it = (IEnumerator)GetItemEnumerator(ReminderGrid.Rows);
             try
             {
                 while (it.MoveNext())
                 {
                     DataGridViewRow item = (DataGridViewRow)it.Current;
-                    String stockCodes = (String)mkt.ReadMarketCodes(item);
+                    String stockCodes = (String)mkt.GetCombineCode(item);
                     Dictionary<string, string> dict = mkt.GetResult(stockCodes);
                     if (dict == null || dict.Count == 0)
                     {
@@ -96,17 +96,17 @@ namespace ReminderBase
             Application.DoEvents();
 
             String failedRows = "";
-            it = ReminderGrid.Rows.GetEnumerator();
+            it = (IEnumerator)GetItemEnumerator(ReminderGrid.Rows);
             try
             {
                 while (it.MoveNext())
                 {
                     DataGridViewRow item = (DataGridViewRow)it.Current;
-                    if (!item.Cells[StringResources.StringLookup.IM0WoZKgfo(352)].Visible)
+                    if (!CellHasValue(item.Cells[StringResources.StringLookup.IM0WoZKgfo(352)]))
                     {
                         continue;
                     }
-                    String thisStockCode = (String)mkt.ReadMarketCodes(item);
+                    String thisStockCode = (String)mkt.GetCombineCode(item);
                     Dictionary<string, string> dict = mkt.GetResult(thisStockCode);
                     if (dict == null || dict.Count == 0)
                     {
@@ -153,7 +153,7 @@ namespace ReminderBase
             decimal curprice = 0.1m;
             try
             {
-                curprice = Convert.ToDecimal(row.Cells["curprice"].Value.ToString());
+                curprice = Convert.ToDecimal(row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Value.ToString());
             }
             catch { }
             if (curprice <= 0.1m)
@@ -182,7 +182,7 @@ namespace ReminderBase
             try
             {
                 
-                curprice = Convert.ToDecimal(row.Cells["curprice"].Value.ToString());
+                curprice = Convert.ToDecimal(row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Value.ToString());
             }
             catch { }
             if (curprice <= 0.1m)
@@ -219,7 +219,7 @@ namespace ReminderBase
         }
         void UpdateRowKind(DataGridViewRow row, ReminderKind kind)
         {
-            row.Cells[StringResources.StringLookup.IM0WoZKgfo(478)].Value = kind;
+            row.Cells[StringResources.StringLookup.IM0WoZKgfo(478)].Tag = kind;
             if (kind != ReminderKind.None)
             {
                 row.Cells[StringResources.StringLookup.IM0WoZKgfo(88)].Style.ForeColor = Color.Red;
@@ -231,13 +231,13 @@ namespace ReminderBase
         }
         void UpdateRowStatus(DataGridViewRow row, AlertStatus status)
         {
-            row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Value = status;
-            if (status == AlertStatus.AboveUpper || status == AlertStatus.ReachedUpper)
+            row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Tag = status;
+            if (status == AlertStatus.AboveUpperRange || status == AlertStatus.AtUpperLimit)
             {
                 row.Cells[StringResources.StringLookup.IM0WoZKgfo(60)].Style.ForeColor = Color.Red;
                 row.Cells[StringResources.StringLookup.IM0WoZKgfo(34)].Style.ForeColor = Color.Black;
             }
-            else if (status == AlertStatus.ReachedLower || status == AlertStatus.BelowLower)
+            else if (status == AlertStatus.AtLowerLimit || status == AlertStatus.BelowLowerRange)
             {
                 row.Cells[StringResources.StringLookup.IM0WoZKgfo(60)].Style.ForeColor = Color.Black;
                 row.Cells[StringResources.StringLookup.IM0WoZKgfo(34)].Style.ForeColor = Color.Green;
@@ -262,7 +262,7 @@ namespace ReminderBase
                 row.Cells[StringResources.StringLookup.IM0WoZKgfo(478)].Value.ToString(),
                 text,
                 StringResources.StringLookup.IM0WoZKgfo(5716),
-                row.Cells[StringResources.StringLookup.IM0WoZKgfo(5722)].Value.ToString() });
+                row.Cells[StringResources.StringLookup.IM0WoZKgfo(558)].Value.ToString() });
             if (row.Cells[StringResources.StringLookup.IM0WoZKgfo(120)].Value == null)
             {
                 return text;

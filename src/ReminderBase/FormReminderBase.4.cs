@@ -30,7 +30,7 @@ namespace ReminderBase
 
             try
             {
-                minReminderVaule = decimal.Parse(e.Cells["下限"].Value.ToString());
+                minReminderVaule = decimal.Parse(e.Cells[StringResources.StringLookup.GetString(34)].Value.ToString());
                 minRangeTop = (1m + ratio) * minReminderVaule;
                 minRangeBottom = (1m - ratio) * minReminderVaule;
             }
@@ -236,13 +236,26 @@ namespace ReminderBase
 
         private bool IsPriceUnchanged(System.Windows.Forms.DataGridViewRow e)
         {
-            if (decimal.Parse(e.Cells["当前价"].Value.ToString()) ==
-                GetPreviousClose())
+            if (decimal.Parse(e.Cells[StringResources.StringLookup.GetString(386)].Value.ToString()) ==
+                GetPreviousClose(e))
             {
                 ShowReminderInfo("当前价与昨收价相等!");
                 return true;
             }
             return false;
+        }
+
+        private decimal GetPreviousClose(System.Windows.Forms.DataGridViewRow e)
+        {
+            string change = e.Cells[StringResources.StringLookup.GetString(422)].Value.ToString().Replace("%", "");
+            return decimal.Parse(e.Cells[StringResources.StringLookup.GetString(386)].Value.ToString()) /
+                (1m + decimal.Parse(change) / 100m);
+        }
+
+        private void ShowReminderInfo(string info)
+        {
+            messageForm.AddMsg("关注程度提示", info);
+            messageForm.Show();
         }
 
         private void ProcessReminderRow(
@@ -254,8 +267,8 @@ namespace ReminderBase
             }
             if (ValidCurPrice(e))
             {
-                // 修改 DataGridView
-                SetDataGridViewStyle(e);
+                // 价格提醒
+                CheckPriceReminder(e);
             }
             SendRowReminder(e);
         }

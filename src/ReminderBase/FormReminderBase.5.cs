@@ -25,14 +25,14 @@ namespace ReminderBase
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void SendPriceReminder(DataGridViewRow row, string msg)
         {
-            msg = row.Cells["MktCode"].Value.ToString() +
-                row.Cells["MktName"].Value.ToString() +
-                "\n买: " + row.Cells["CurBuy"].Value.ToString() +
+            msg = row.Cells[StringResources.StringLookup.IM0WoZKgfo(352)].Value.ToString() +
+                row.Cells[StringResources.StringLookup.IM0WoZKgfo(12)].Value.ToString() +
+                "\n买: " + row.Cells[StringResources.StringLookup.IM0WoZKgfo(520)].Value.ToString() +
                 msg +
-                "\n" + row.Cells["CurSell"].Value.ToString();
-            if (row.Cells["Memo"].Value != null)
+                "\n" + row.Cells[StringResources.StringLookup.IM0WoZKgfo(558)].Value.ToString();
+            if (row.Cells[StringResources.StringLookup.IM0WoZKgfo(120)].Value != null)
             {
-                msg = msg + "\n" + Convert.ToString(row.Cells["Memo"].Value);
+                msg = msg + "\n" + Convert.ToString(row.Cells[StringResources.StringLookup.IM0WoZKgfo(120)].Value);
             }
             SendReminder(msg);
         }
@@ -50,7 +50,7 @@ namespace ReminderBase
             }
             if (EnableSoundCheckBox.Checked)
             {
-                messageForm.setinfo("关注程度提示", msg);
+                messageForm.AddMsg("关注程度提示", msg);
                 messageForm.Show();
                 Application.DoEvents();
             }
@@ -69,12 +69,12 @@ namespace ReminderBase
             foreach (DataGridViewRow row in ReminderGrid.Rows)
             {
                 string id;
-                if (!CellHasValue(row.Cells["MktCode"]))
+                if (!CellHasValue(row.Cells[StringResources.StringLookup.IM0WoZKgfo(352)]))
                 {
                     continue;
                 }
-                mkt.CheckOrder(row);
-                id = mkt.GetID(row);
+                mkt.ThreadReadFromWeb(row);
+                id = mkt.GetCombineCode(row);
                 trd = mkt.GetResult(id);
                 if (trd != null)
                 {
@@ -235,11 +235,11 @@ namespace ReminderBase
             {
                 if (e.Cells[i].Value != null)
                 {
-                    ret += Convert.ToString(e.Cells[i].Value) + " ";
+                    ret += Convert.ToString(e.Cells[i].Value) + ",";
                 }
                 else
                 {
-                    ret += " ";
+                    ret += ",";
                 }
             }
             return ret;

@@ -119,8 +119,8 @@ namespace ReminderBase
             {
                 FormMinOption fi = new FormMinOption(IsFirstRun);
                 fi.ShowDialog();
-                IsMinimizedToTray = fi.IsMinimizedToTray;
-                IsFirstRun = fi.IsFirstRun;
+                IsMinimizedToTray = fi.RememberMinOption();
+                IsFirstRun = fi.MinChooseNormal();
             }
 
             if (IsFirstRun)
@@ -218,7 +218,7 @@ namespace ReminderBase
         /// <param name="m"></param>
         private void CheckClockReminders(Object e, EventArgs m)
         {
-            iF3Wg0Gadt.Enabled = false;
+            ClockTimer.Enabled = false;
 
             foreach (var item in ClockInfos)
             {
@@ -266,7 +266,7 @@ namespace ReminderBase
                 item.done = true;
                 SendReminder(item.remark + StringResources.StringLookup.IM0WoZKgfo(6712) + item.perwhat + item.freq + StringResources.StringLookup.IM0WoZKgfo(5716) + item.hour + StringResources.StringLookup.IM0WoZKgfo(6718) + item.minute + StringResources.StringLookup.IM0WoZKgfo(6724));
             }
-            iF3Wg0Gadt.Enabled = true;
+            ClockTimer.Enabled = true;
         }
         #endregion
 

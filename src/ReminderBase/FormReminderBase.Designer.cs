@@ -603,7 +603,7 @@ namespace ReminderBase
             this.ExitButton.TabIndex = 16;
             this.ExitButton.Text = StringResources.StringLookup.IM0WoZKgfo(8640);
             this.ExitButton.UseVisualStyleBackColor = true;
-            this.ExitButton.Click += new System.EventHandler(this.OnExitButtonClick);
+            this.ExitButton.Click += new System.EventHandler(this.MoveRowDown);
             // 
             // notifyIcon1
             // 
@@ -670,7 +670,7 @@ namespace ReminderBase
             0,
             0,
             0});
-            this.RangeMinNumeric.ValueChanged += new System.EventHandler(this.OnRangeMinChanged);
+            this.RangeMinNumeric.ValueChanged += new System.EventHandler(this.OnStartupOptionChanged);
             // 
             // RangeMaxNumeric
             // 

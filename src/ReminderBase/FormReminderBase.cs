@@ -97,6 +97,7 @@ namespace ReminderBase
         public NumericUpDown numericUpDownRangeRatio;
         private new Button HelpButton;
         private Timer BlinkTimer;
+        private Timer ClockTimer;
 
         #region Constructor
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -158,7 +159,7 @@ namespace ReminderBase
                     decimal val2 = decimal.Parse(dgvr.Cells[StringLookup.GetString(60)].Value.ToString());
                     if (val1 > val2)
                     {
-                        Msg.Warn(StringLookup.GetString(5266), StringLookup.GetString(5300));
+                        ShowMessageWithCaption(StringLookup.GetString(5266), StringLookup.GetString(5300));
                     }
                 }
                 catch
@@ -263,13 +264,13 @@ namespace ReminderBase
             {
                 dgvr.Cells[StringLookup.GetString(12)].Value = "";
             }
-            CheckPriceHighLowThrehold(e);
+            GdvCellValueChanged(e);
             gdvInChecking = false;
         }
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnFormLoad(object sender, EventArgs e)
         {
-            LoadConfig(this);
+            InvokeCaseInit(this);
             LoadSettings();
             UpdateReminderFields(null, null);
             UpdateBlinkState();

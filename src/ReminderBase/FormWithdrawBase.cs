@@ -30,6 +30,40 @@ namespace ReminderBase
             InitializeComponent();
         }
 
+        protected override void CaseInit()
+        {
+            DataGridView grid = new DataGridView();
+            grid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            grid.Location = new Point(4, 225);
+            grid.Size = new Size(1066, 362);
+            int[] marketColumns = { 352, 340, 12, 364, 386, 376, 422, 406, 520, 510, 558, 548 };
+            for (int i = 0; i < marketColumns.Length; i += 2)
+            {
+                grid.Columns.Add(StringResources.StringLookup.IM0WoZKgfo(marketColumns[i]), StringResources.StringLookup.IM0WoZKgfo(marketColumns[i + 1]));
+                grid.Columns[grid.Columns.Count - 1].ReadOnly = i > 0;
+            }
+            grid.Columns.Add("PricePrev", "前价格");
+            grid.Columns.Add("PriceNext", "后价格");
+            grid.Columns.Add("AveragePrice", "均价");
+            grid.Columns.Add("WDValue", "撤单值%");
+            grid.Columns.Add("WdPrice", "撤单价");
+            grid.Columns["WdPrice"].ReadOnly = true;
+            grid.Columns.Add(StringResources.StringLookup.IM0WoZKgfo(120), StringResources.StringLookup.IM0WoZKgfo(768));
+            Controls.Add(grid);
+            ReminderGrid = grid;
+            SetGdvLoadSaveIndexs(new string[] { StringResources.StringLookup.IM0WoZKgfo(352), "PricePrev", "PriceNext", "AveragePrice", "WDValue", "WdPrice", StringResources.StringLookup.IM0WoZKgfo(120) });
+            ReadMarketOneByOne = false;
+            mkt = new drariMex.GardarixMarket(grid);
+            mkt.DetectProxy();
+            grid.CellValueChanged += new DataGridViewCellEventHandler(dgv_CellValueChanged);
+        }
+
+        protected override void GdvCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            CalcWdPrice(e);
+        }
+
         public override void SaveMore2File(StreamWriter file)
         {
             string str = "";
@@ -56,7 +90,7 @@ namespace ReminderBase
                 decimal settedVal = numericUpDownAveragePriceRatio.Value * 0.01M;
                 decimal down = decimal.Parse(row.Cells["PricePrev"].Value.ToString()) * (1 - settedVal);
 
-                if (decimal.Parse(row.Cells["Price"].Value.ToString()) > down)
+                if (decimal.Parse(row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Value.ToString()) > down)
                     return;
                 if (row.Cells["PricePrev"].Tag != null)
                     return;
@@ -98,7 +132,7 @@ namespace ReminderBase
 
         private void OutputMessage(DataGridViewRow row, ReminderMode m)
         {
-            row.Cells["Price"].Tag = m;
+            row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Tag = m;
 
             if (decimal.Parse(row.Cells["WDValue"].Value.ToString()) == 0)
             {
@@ -134,9 +168,9 @@ namespace ReminderBase
             {
                 return "";
             }
-            price = decimal.Parse(row.Cells["Price"].Value.ToString());
+            price = decimal.Parse(row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Value.ToString());
 
-            if (row.Cells["Price"].Tag == null)
+            if (row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Tag == null)
             {
                 if (decimal.Parse(row.Cells["WDValue"].Value.ToString()) == 0)
                     OutputMessage(row, ReminderMode.Near);
@@ -144,7 +178,7 @@ namespace ReminderBase
                     OutputMessage(row, ReminderMode.Above);
             }
 
-            ReminderMode result = (ReminderMode)row.Cells["Price"].Tag;
+            ReminderMode result = (ReminderMode)row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Tag;
             ratio = numericUpDownRangeRatio.Value * 0.01M;
             wd_up = (decimal.One + ratio) * wd;
             wd_down = (1 - ratio) * wd;

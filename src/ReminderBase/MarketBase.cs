@@ -102,8 +102,8 @@ namespace ReminderBase
         //通过行获取一个code
         public virtual string GetCombineCode(DataGridViewRow row)
         {
-            if (!CellHasValue(row.Cells["code"])) return "";
-            return row.Cells["code"].Value.ToString();
+            if (!CellHasValue(row.Cells[StringResources.StringLookup.IM0WoZKgfo(352)])) return "";
+            return row.Cells[StringResources.StringLookup.IM0WoZKgfo(352)].Value.ToString();
         }
 
         //根据结果Key获取结果内容

@@ -31,11 +31,17 @@ namespace drariMex
         private DataGridViewTextBoxColumn column16;
         private DataGridViewTextBoxColumn column17;
         
+        public FormPearl()
+        {
+            Bootstrap();
+            InitializeComponent();
+        }
+        
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void CaseInit()
         {
             ReminderGrid = dataGridView;
-            string[] 名称参数 = { StringResources.StringLookup.IM0WoZKgfo(0), StringResources.StringLookup.IM0WoZKgfo(12), StringResources.StringLookup.IM0WoZKgfo(34), StringResources.StringLookup.IM0WoZKgfo(60), StringResources.StringLookup.IM0WoZKgfo(88), StringResources.StringLookup.IM0WoZKgfo(120) };
+            string[] 名称参数 = { StringResources.StringLookup.IM0WoZKgfo(352), StringResources.StringLookup.IM0WoZKgfo(12), StringResources.StringLookup.IM0WoZKgfo(34), StringResources.StringLookup.IM0WoZKgfo(60), StringResources.StringLookup.IM0WoZKgfo(88), StringResources.StringLookup.IM0WoZKgfo(120) };
             SetGdvLoadSaveIndexs(名称参数);
             conffile = StringResources.StringLookup.IM0WoZKgfo(136);
             tburl = StringResources.StringLookup.IM0WoZKgfo(166);
@@ -50,7 +56,7 @@ namespace drariMex
         {
             if (ShowAgreement)
             {
-                FormAgreementReminder o = new FormAgreementReminder();
+                FormAgreementWithdraw o = new FormAgreementWithdraw();
                 SetAgreementSource(o, StringResources.StringLookup.IM0WoZKgfo(288));
                 ShowAsDialog(o);
                 if (!o.agree)
@@ -213,7 +219,7 @@ namespace drariMex
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetAgreementSource(object e, object m)
         {
-            ((FormAgreementReminder)e).SetSrc((string)m);
+            ((FormAgreementWithdraw)e).SetSrc((string)m);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,6 +8,11 @@ public class GardarixMarket : MarketBase
 {
     private string marketUrl;
 
+    public GardarixMarket(System.Windows.Forms.DataGridView gdv) : base(gdv)
+    {
+        marketUrl = Properties.Settings.Default.MarketUrl;
+    }
+
     public override void DetectProxy()
     {
         TestNetwork(marketUrl);
@@ -18,15 +23,15 @@ public class GardarixMarket : MarketBase
         try
         {
             string inputText = DownloadString(marketUrl, System.Text.Encoding.UTF8);
-            string[] array = new System.Text.RegularExpressions.Regex("(?<=<td colspan=\"2\"*[\\s\\S]*?>)[^<]*(?=<br/>)").Match(inputText).Groups[1].Value.Split(' ');
+            string[] array = new System.Text.RegularExpressions.Regex("(?<=<td colspan=\"2\"*[\\s\\S]*?>)[^<]*(?=<br/>)").Match(inputText).Groups[0].Value.Split(' ');
             string item = array[0];
             string item2 = array[1];
-            System.Text.RegularExpressions.MatchCollection matches = new System.Text.RegularExpressions.Regex("(?<=<tr id=\"[\\s\\S]*?>)[^<]+(?=</tr>)").Matches(inputText);
+            System.Text.RegularExpressions.MatchCollection matches = new System.Text.RegularExpressions.Regex("(?<=<tr id=\"[\\s\\S]*?>).+?(?=</tr>)").Matches(inputText);
             for (int i = 0; i < matches.Count; i++)
             {
                 string text = matches[i].Value;
                 text = text.Replace("&nbsp", "");
-                System.Text.RegularExpressions.MatchCollection matches2 = new System.Text.RegularExpressions.Regex("<td>(.+?)</td>").Matches(text);
+                System.Text.RegularExpressions.MatchCollection matches2 = new System.Text.RegularExpressions.Regex("<td>(.+?):(.+?)</td>").Matches(text);
                 Dictionary<string, string> fields = new Dictionary<string, string>();
                 for (int j = 0; j < matches2.Count; j++)
                 {

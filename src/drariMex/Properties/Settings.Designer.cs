@@ -16,5 +16,15 @@ namespace drariMex.Properties
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8765/")]
+        public string MarketUrl
+        {
+            get
+            {
+                return ((string)(this["MarketUrl"]));
+            }
+        }
     }
 }
