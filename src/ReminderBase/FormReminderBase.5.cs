@@ -206,20 +206,25 @@ namespace ReminderBase
             client.Credentials = new NetworkCredential(username, password);
             client.Timeout = 10000;
             message = new MailMessage();
-            message.From = new MailAddress(username, username);
-            message.To.Add(username);
-            message.Subject = text;
-            message.SubjectEncoding = Encoding.UTF8;
-            message.Priority = MailPriority.High;
-            message.Body = text;
-            message.IsBodyHtml = false;
             try
             {
+                message.From = new MailAddress(username, username);
+                message.To.Add(username);
+                message.Subject = text;
+                message.SubjectEncoding = Encoding.UTF8;
+                message.Priority = MailPriority.High;
+                message.Body = text;
+                message.IsBodyHtml = false;
                 client.Send(message);
                 ShowNotifications = true;
             }
             catch
             {
+            }
+            finally
+            {
+                message.Dispose();
+                client.Dispose();
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

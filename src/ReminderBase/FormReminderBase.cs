@@ -134,8 +134,8 @@ namespace ReminderBase
             StatusLabels.Add(SecondaryStatusLabel);
             StatusLabels.Add(PrimaryStatusLabel);
             string tmpfile = StringLookup.GetString(5224);
-            Stream reso = Assembly.GetExecutingAssembly().GetManifestResourceStream(tmpfile);
-            ico = new Icon(reso);
+            using (Stream reso = Assembly.GetExecutingAssembly().GetManifestResourceStream(tmpfile))
+                ico = new Icon(reso);
         }
         #endregion
         #region Grid Help

@@ -45,6 +45,10 @@ namespace ReminderBase
             {
                 net_status = false;
             }
+            finally
+            {
+                client.Dispose();
+            }
         }
 
         //清除现有数据
@@ -119,10 +123,12 @@ namespace ReminderBase
         //从网页上下载字符串，使用自动设定代理
         protected string DownloadString(string url, Encoding code)
         {
-            WebClient client = new WebClient();
-            client.Encoding = code;
-            if (net_status) client.Proxy = null;
-            return client.DownloadString(url);
+            using (WebClient client = new WebClient())
+            {
+                client.Encoding = code;
+                if (net_status) client.Proxy = null;
+                return client.DownloadString(url);
+            }
         }
 
         //格式化显示金额
@@ -162,16 +168,18 @@ namespace ReminderBase
 
         protected string DownloadString(string url, Encoding code, Dictionary<string, string> headers)
         {
-            WebClient client = new WebClient();
-            client.Encoding = code;
-
-            foreach (KeyValuePair<string, string> o in headers)
+            using (WebClient client = new WebClient())
             {
-                client.Headers.Add(o.Key, o.Value);
-            }
+                client.Encoding = code;
 
-            if (net_status) client.Proxy = null;
-            return client.DownloadString(url);
+                foreach (KeyValuePair<string, string> o in headers)
+                {
+                    client.Headers.Add(o.Key, o.Value);
+                }
+
+                if (net_status) client.Proxy = null;
+                return client.DownloadString(url);
+            }
         }
 
         //从某客户服务器查询服务器日期

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -124,6 +125,24 @@ namespace ReminderTests
             Assert.Equal(3, Ui.Count(messages, "GX1NGX1"));
             Assert.EndsWith("text_5176\r\n\r\n", messages);
             Assert.Equal(2, Ui.Count(messages, "text_5176"));
+            Programs.Close(form);
+        }
+
+        [Fact]
+        public void AMailboxReminderThatCannotBeSentIsReportedAndOpensTheMailboxHelp()
+        {
+            Market.Serve(Quote("30.20"));
+            var form = Programs.StartA();
+            Ui.Get<ComboBox>(form, "PrimaryCarrierComboBox").SelectedIndex = 0;
+            Ui.Get<TextBox>(form, "PrimaryCellTextBox").Text = "13800000000";
+            Ui.Get<TextBox>(form, "PrimaryPasswordTextBox").Text = "pw";
+            Ui.Get<CheckBox>(form, "ReminderEnabledCheckBox").Checked = true;
+            Ui.AddRow(form, "GX1", "text_60", "25");
+
+            var boxes = Ui.Refresh(form);
+
+            Assert.Contains(boxes, b => b.StartsWith("GX1NGX1"));
+            Application.OpenForms.OfType<ReminderBase.FormCellHelp>().Single().Close();
             Programs.Close(form);
         }
 
