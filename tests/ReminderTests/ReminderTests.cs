@@ -114,7 +114,7 @@ namespace ReminderTests
             for (int i = 1; i <= 6; i++)
             {
                 Market.Serve(Quote(i % 2 == 1 ? "30.00" : "20.00"));
-                Action refresh = () => Ui.Call(form, "OnRefreshRequested", null, null);
+                Action refresh = () => Ui.Answering(() => Ui.Call(form, "OnRefreshRequested", null, null));
                 if (i == 4)
                     Assert.Throws<Win32Exception>(refresh);
                 else
