@@ -32,42 +32,42 @@ namespace ReminderBase
             this.NoteLabel = new System.Windows.Forms.Label();
             this.SecondaryStatusLabel = new System.Windows.Forms.Label();
             this.CarrierPanel = new System.Windows.Forms.Panel();
-            this.SecondaryReminderCheckBox = new System.Windows.Forms.CheckBox();
+            this.ShowSendFailureCheckBox = new System.Windows.Forms.CheckBox();
             this.HelpLinkLabel = new System.Windows.Forms.LinkLabel();
-            this.TitleLabel = new System.Windows.Forms.Label();
+            this.CellHelpLabel = new System.Windows.Forms.Label();
             this.PrimaryReminderCheckBox = new System.Windows.Forms.CheckBox();
             this.SecondaryCarrierComboBox = new System.Windows.Forms.ComboBox();
             this.SecondaryCellTextBox = new System.Windows.Forms.TextBox();
             this.SecondaryPasswordTextBox = new System.Windows.Forms.TextBox();
             this.TertiaryLoginTextBox = new System.Windows.Forms.TextBox();
             this.PrimaryStatusLabel = new System.Windows.Forms.Label();
-            this.CancelButton = new System.Windows.Forms.Button();
-            this.EnableSoundCheckBox = new System.Windows.Forms.CheckBox();
-            this.OkButton = new System.Windows.Forms.Button();
-            this.EnableAutoStartCheckBox = new System.Windows.Forms.CheckBox();
+            this.SoundFileButton = new System.Windows.Forms.Button();
+            this.ShowMessageCheckBox = new System.Windows.Forms.CheckBox();
+            this.TestSoundButton = new System.Windows.Forms.Button();
+            this.PlaySoundCheckBox = new System.Windows.Forms.CheckBox();
             this.ThresholdLabel = new System.Windows.Forms.Label();
             this.intervalUpDown = new System.Windows.Forms.NumericUpDown();
             this.enabledCheckBox = new System.Windows.Forms.CheckBox();
-            this.BrowseButton = new System.Windows.Forms.Button();
+            this.RefreshButton = new System.Windows.Forms.Button();
             this.ClockStatusLabel = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.RefreshTimer = new System.Windows.Forms.Timer(this.ComponentContainer);
-            this.OpenConfigDialog = new System.Windows.Forms.OpenFileDialog();
+            this.SoundFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.VersionLabel = new System.Windows.Forms.Label();
-            this.AutoUpdateCheckBox = new System.Windows.Forms.CheckBox();
-            this.SaveButton = new System.Windows.Forms.Button();
-            this.ExitButton = new System.Windows.Forms.Button();
+            this.ReportUnknownCodesCheckBox = new System.Windows.Forms.CheckBox();
+            this.MoveUpButton = new System.Windows.Forms.Button();
+            this.MoveDownButton = new System.Windows.Forms.Button();
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.ComponentContainer);
-            this.StartWithWindowsCheckBox = new System.Windows.Forms.CheckBox();
+            this.ClockEnabledCheckBox = new System.Windows.Forms.CheckBox();
             this.ThresholdHintLabel = new System.Windows.Forms.Label();
-            this.ApiUrlTextBox = new System.Windows.Forms.TextBox();
+            this.ClockRemarkTextBox = new System.Windows.Forms.TextBox();
             this.panelClock = new System.Windows.Forms.Panel();
-            this.RangeMinNumeric = new System.Windows.Forms.NumericUpDown();
-            this.RangeMaxNumeric = new System.Windows.Forms.NumericUpDown();
-            this.RangeLabel = new System.Windows.Forms.Label();
+            this.ClockMinuteNumeric = new System.Windows.Forms.NumericUpDown();
+            this.ClockHourNumeric = new System.Windows.Forms.NumericUpDown();
+            this.ClockSeparatorLabel = new System.Windows.Forms.Label();
             this.CheckTimer = new System.Windows.Forms.Timer(this.ComponentContainer);
-            this.TestButton = new System.Windows.Forms.Button();
-            this.HelpButton = new System.Windows.Forms.Button();
+            this.ShowMessageButton = new System.Windows.Forms.Button();
+            this.MoreTimersButton = new System.Windows.Forms.Button();
             this.ClockTimer = new System.Windows.Forms.Timer(this.ComponentContainer);
             this.SettingsGroupBox.SuspendLayout();
             this.ButtonPanel.SuspendLayout();
@@ -77,18 +77,18 @@ namespace ReminderBase
             this.CarrierPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.intervalUpDown)).BeginInit();
             this.panelClock.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.RangeMinNumeric)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.RangeMaxNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ClockMinuteNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ClockHourNumeric)).BeginInit();
             this.SuspendLayout();
             // 
             // SettingsGroupBox
             // 
             this.SettingsGroupBox.Controls.Add(this.ButtonPanel);
             this.SettingsGroupBox.Controls.Add(this.CarrierGroupBox);
-            this.SettingsGroupBox.Controls.Add(this.CancelButton);
-            this.SettingsGroupBox.Controls.Add(this.EnableSoundCheckBox);
-            this.SettingsGroupBox.Controls.Add(this.OkButton);
-            this.SettingsGroupBox.Controls.Add(this.EnableAutoStartCheckBox);
+            this.SettingsGroupBox.Controls.Add(this.SoundFileButton);
+            this.SettingsGroupBox.Controls.Add(this.ShowMessageCheckBox);
+            this.SettingsGroupBox.Controls.Add(this.TestSoundButton);
+            this.SettingsGroupBox.Controls.Add(this.PlaySoundCheckBox);
             this.SettingsGroupBox.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SettingsGroupBox.Location = new System.Drawing.Point(12, 0);
             this.SettingsGroupBox.Name = StringResources.StringLookup.IM0WoZKgfo(6732);
@@ -329,9 +329,9 @@ namespace ReminderBase
             // 
             // CarrierPanel
             // 
-            this.CarrierPanel.Controls.Add(this.SecondaryReminderCheckBox);
+            this.CarrierPanel.Controls.Add(this.ShowSendFailureCheckBox);
             this.CarrierPanel.Controls.Add(this.HelpLinkLabel);
-            this.CarrierPanel.Controls.Add(this.TitleLabel);
+            this.CarrierPanel.Controls.Add(this.CellHelpLabel);
             this.CarrierPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.CarrierPanel.Location = new System.Drawing.Point(533, 1);
             this.CarrierPanel.Margin = new System.Windows.Forms.Padding(0);
@@ -340,17 +340,17 @@ namespace ReminderBase
             this.CarrierPanel.Size = new System.Drawing.Size(178, 96);
             this.CarrierPanel.TabIndex = 16;
             // 
-            // SecondaryReminderCheckBox
+            // ShowSendFailureCheckBox
             // 
-            this.SecondaryReminderCheckBox.AutoSize = true;
-            this.SecondaryReminderCheckBox.Checked = true;
-            this.SecondaryReminderCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.SecondaryReminderCheckBox.Location = new System.Drawing.Point(6, 73);
-            this.SecondaryReminderCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(7358);
-            this.SecondaryReminderCheckBox.Size = new System.Drawing.Size(158, 17);
-            this.SecondaryReminderCheckBox.TabIndex = 19;
-            this.SecondaryReminderCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(7410);
-            this.SecondaryReminderCheckBox.UseVisualStyleBackColor = true;
+            this.ShowSendFailureCheckBox.AutoSize = true;
+            this.ShowSendFailureCheckBox.Checked = true;
+            this.ShowSendFailureCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ShowSendFailureCheckBox.Location = new System.Drawing.Point(6, 73);
+            this.ShowSendFailureCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(7358);
+            this.ShowSendFailureCheckBox.Size = new System.Drawing.Size(158, 17);
+            this.ShowSendFailureCheckBox.TabIndex = 19;
+            this.ShowSendFailureCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(7410);
+            this.ShowSendFailureCheckBox.UseVisualStyleBackColor = true;
             // 
             // HelpLinkLabel
             // 
@@ -363,16 +363,16 @@ namespace ReminderBase
             this.HelpLinkLabel.Text = StringResources.StringLookup.IM0WoZKgfo(7460);
             this.HelpLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OpenLink);
             // 
-            // TitleLabel
+            // CellHelpLabel
             // 
-            this.TitleLabel.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TitleLabel.ForeColor = System.Drawing.Color.Blue;
-            this.TitleLabel.Location = new System.Drawing.Point(10, 38);
-            this.TitleLabel.Name = StringResources.StringLookup.IM0WoZKgfo(7506);
-            this.TitleLabel.Size = new System.Drawing.Size(154, 31);
-            this.TitleLabel.TabIndex = 18;
-            this.TitleLabel.Text = StringResources.StringLookup.IM0WoZKgfo(7522);
-            this.TitleLabel.Click += new System.EventHandler(this.ShowCellHelp);
+            this.CellHelpLabel.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CellHelpLabel.ForeColor = System.Drawing.Color.Blue;
+            this.CellHelpLabel.Location = new System.Drawing.Point(10, 38);
+            this.CellHelpLabel.Name = StringResources.StringLookup.IM0WoZKgfo(7506);
+            this.CellHelpLabel.Size = new System.Drawing.Size(154, 31);
+            this.CellHelpLabel.TabIndex = 18;
+            this.CellHelpLabel.Text = StringResources.StringLookup.IM0WoZKgfo(7522);
+            this.CellHelpLabel.Click += new System.EventHandler(this.ShowCellHelp);
             // 
             // PrimaryReminderCheckBox
             // 
@@ -435,48 +435,48 @@ namespace ReminderBase
             this.PrimaryStatusLabel.TabIndex = 15;
             this.PrimaryStatusLabel.Text = StringResources.StringLookup.IM0WoZKgfo(5324);
             // 
-            // CancelButton
+            // SoundFileButton
             // 
-            this.CancelButton.Location = new System.Drawing.Point(269, 17);
-            this.CancelButton.Name = StringResources.StringLookup.IM0WoZKgfo(7690);
-            this.CancelButton.Size = new System.Drawing.Size(81, 23);
-            this.CancelButton.TabIndex = 10;
-            this.CancelButton.Text = StringResources.StringLookup.IM0WoZKgfo(7722);
-            this.CancelButton.UseVisualStyleBackColor = true;
-            this.CancelButton.Click += new System.EventHandler(this.BrowseSoundFile);
+            this.SoundFileButton.Location = new System.Drawing.Point(269, 17);
+            this.SoundFileButton.Name = StringResources.StringLookup.IM0WoZKgfo(7690);
+            this.SoundFileButton.Size = new System.Drawing.Size(81, 23);
+            this.SoundFileButton.TabIndex = 10;
+            this.SoundFileButton.Text = StringResources.StringLookup.IM0WoZKgfo(7722);
+            this.SoundFileButton.UseVisualStyleBackColor = true;
+            this.SoundFileButton.Click += new System.EventHandler(this.BrowseSoundFile);
             // 
-            // EnableSoundCheckBox
+            // ShowMessageCheckBox
             // 
-            this.EnableSoundCheckBox.AutoSize = true;
-            this.EnableSoundCheckBox.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.EnableSoundCheckBox.Location = new System.Drawing.Point(22, 19);
-            this.EnableSoundCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(7734);
-            this.EnableSoundCheckBox.Size = new System.Drawing.Size(74, 19);
-            this.EnableSoundCheckBox.TabIndex = 13;
-            this.EnableSoundCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(7772);
-            this.EnableSoundCheckBox.UseVisualStyleBackColor = true;
+            this.ShowMessageCheckBox.AutoSize = true;
+            this.ShowMessageCheckBox.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ShowMessageCheckBox.Location = new System.Drawing.Point(22, 19);
+            this.ShowMessageCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(7734);
+            this.ShowMessageCheckBox.Size = new System.Drawing.Size(74, 19);
+            this.ShowMessageCheckBox.TabIndex = 13;
+            this.ShowMessageCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(7772);
+            this.ShowMessageCheckBox.UseVisualStyleBackColor = true;
             // 
-            // OkButton
+            // TestSoundButton
             // 
-            this.OkButton.Location = new System.Drawing.Point(180, 17);
-            this.OkButton.Name = StringResources.StringLookup.IM0WoZKgfo(7784);
-            this.OkButton.Size = new System.Drawing.Size(84, 23);
-            this.OkButton.TabIndex = 1;
-            this.OkButton.Text = StringResources.StringLookup.IM0WoZKgfo(7816);
-            this.OkButton.UseVisualStyleBackColor = true;
-            this.OkButton.Click += new System.EventHandler(this.PlayTestSound);
+            this.TestSoundButton.Location = new System.Drawing.Point(180, 17);
+            this.TestSoundButton.Name = StringResources.StringLookup.IM0WoZKgfo(7784);
+            this.TestSoundButton.Size = new System.Drawing.Size(84, 23);
+            this.TestSoundButton.TabIndex = 1;
+            this.TestSoundButton.Text = StringResources.StringLookup.IM0WoZKgfo(7816);
+            this.TestSoundButton.UseVisualStyleBackColor = true;
+            this.TestSoundButton.Click += new System.EventHandler(this.PlayTestSound);
             // 
-            // EnableAutoStartCheckBox
+            // PlaySoundCheckBox
             // 
-            this.EnableAutoStartCheckBox.AutoSize = true;
-            this.EnableAutoStartCheckBox.Checked = true;
-            this.EnableAutoStartCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.EnableAutoStartCheckBox.Location = new System.Drawing.Point(102, 20);
-            this.EnableAutoStartCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(7828);
-            this.EnableAutoStartCheckBox.Size = new System.Drawing.Size(74, 17);
-            this.EnableAutoStartCheckBox.TabIndex = 13;
-            this.EnableAutoStartCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(7866);
-            this.EnableAutoStartCheckBox.UseVisualStyleBackColor = true;
+            this.PlaySoundCheckBox.AutoSize = true;
+            this.PlaySoundCheckBox.Checked = true;
+            this.PlaySoundCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.PlaySoundCheckBox.Location = new System.Drawing.Point(102, 20);
+            this.PlaySoundCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(7828);
+            this.PlaySoundCheckBox.Size = new System.Drawing.Size(74, 17);
+            this.PlaySoundCheckBox.TabIndex = 13;
+            this.PlaySoundCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(7866);
+            this.PlaySoundCheckBox.UseVisualStyleBackColor = true;
             // 
             // ThresholdLabel
             // 
@@ -526,15 +526,15 @@ namespace ReminderBase
             this.enabledCheckBox.UseVisualStyleBackColor = true;
             this.enabledCheckBox.CheckedChanged += new System.EventHandler(this.RefreshControls);
             // 
-            // BrowseButton
+            // RefreshButton
             // 
-            this.BrowseButton.Location = new System.Drawing.Point(739, 162);
-            this.BrowseButton.Name = StringResources.StringLookup.IM0WoZKgfo(8004);
-            this.BrowseButton.Size = new System.Drawing.Size(67, 23);
-            this.BrowseButton.TabIndex = 1;
-            this.BrowseButton.Text = StringResources.StringLookup.IM0WoZKgfo(8034);
-            this.BrowseButton.UseVisualStyleBackColor = true;
-            this.BrowseButton.Click += new System.EventHandler(this.OnRefreshRequested);
+            this.RefreshButton.Location = new System.Drawing.Point(739, 162);
+            this.RefreshButton.Name = StringResources.StringLookup.IM0WoZKgfo(8004);
+            this.RefreshButton.Size = new System.Drawing.Size(67, 23);
+            this.RefreshButton.TabIndex = 1;
+            this.RefreshButton.Text = StringResources.StringLookup.IM0WoZKgfo(8034);
+            this.RefreshButton.UseVisualStyleBackColor = true;
+            this.RefreshButton.Click += new System.EventHandler(this.OnRefreshRequested);
             // 
             // ClockStatusLabel
             // 
@@ -556,11 +556,11 @@ namespace ReminderBase
             // 
             // RefreshTimer
             // 
-            this.RefreshTimer.Tick += new System.EventHandler(this.HandleTimerToggle);
+            this.RefreshTimer.Tick += new System.EventHandler(this.OnRefreshTimerTick);
             // 
-            // OpenConfigDialog
+            // SoundFileDialog
             // 
-            this.OpenConfigDialog.FileName = StringResources.StringLookup.IM0WoZKgfo(8344);
+            this.SoundFileDialog.FileName = StringResources.StringLookup.IM0WoZKgfo(8344);
             // 
             // VersionLabel
             // 
@@ -571,55 +571,55 @@ namespace ReminderBase
             this.VersionLabel.TabIndex = 10;
             this.VersionLabel.Text = StringResources.StringLookup.IM0WoZKgfo(8396);
             // 
-            // AutoUpdateCheckBox
+            // ReportUnknownCodesCheckBox
             // 
-            this.AutoUpdateCheckBox.AutoSize = true;
-            this.AutoUpdateCheckBox.Checked = true;
-            this.AutoUpdateCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.AutoUpdateCheckBox.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.AutoUpdateCheckBox.Location = new System.Drawing.Point(812, 166);
-            this.AutoUpdateCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(8510);
-            this.AutoUpdateCheckBox.Size = new System.Drawing.Size(134, 17);
-            this.AutoUpdateCheckBox.TabIndex = 8;
-            this.AutoUpdateCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(8566);
-            this.AutoUpdateCheckBox.UseVisualStyleBackColor = true;
-            this.AutoUpdateCheckBox.CheckedChanged += new System.EventHandler(this.RefreshControls);
+            this.ReportUnknownCodesCheckBox.AutoSize = true;
+            this.ReportUnknownCodesCheckBox.Checked = true;
+            this.ReportUnknownCodesCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ReportUnknownCodesCheckBox.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ReportUnknownCodesCheckBox.Location = new System.Drawing.Point(812, 166);
+            this.ReportUnknownCodesCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(8510);
+            this.ReportUnknownCodesCheckBox.Size = new System.Drawing.Size(134, 17);
+            this.ReportUnknownCodesCheckBox.TabIndex = 8;
+            this.ReportUnknownCodesCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(8566);
+            this.ReportUnknownCodesCheckBox.UseVisualStyleBackColor = true;
+            this.ReportUnknownCodesCheckBox.CheckedChanged += new System.EventHandler(this.RefreshControls);
             // 
-            // SaveButton
+            // MoveUpButton
             // 
-            this.SaveButton.Location = new System.Drawing.Point(600, 175);
-            this.SaveButton.Name = StringResources.StringLookup.IM0WoZKgfo(8588);
-            this.SaveButton.Size = new System.Drawing.Size(59, 21);
-            this.SaveButton.TabIndex = 16;
-            this.SaveButton.Text = StringResources.StringLookup.IM0WoZKgfo(8608);
-            this.SaveButton.UseVisualStyleBackColor = true;
-            this.SaveButton.Click += new System.EventHandler(this.MoveRowUp);
+            this.MoveUpButton.Location = new System.Drawing.Point(600, 175);
+            this.MoveUpButton.Name = StringResources.StringLookup.IM0WoZKgfo(8588);
+            this.MoveUpButton.Size = new System.Drawing.Size(59, 21);
+            this.MoveUpButton.TabIndex = 16;
+            this.MoveUpButton.Text = StringResources.StringLookup.IM0WoZKgfo(8608);
+            this.MoveUpButton.UseVisualStyleBackColor = true;
+            this.MoveUpButton.Click += new System.EventHandler(this.MoveRowUp);
             // 
-            // ExitButton
+            // MoveDownButton
             // 
-            this.ExitButton.Location = new System.Drawing.Point(666, 187);
-            this.ExitButton.Name = StringResources.StringLookup.IM0WoZKgfo(8616);
-            this.ExitButton.Size = new System.Drawing.Size(61, 21);
-            this.ExitButton.TabIndex = 16;
-            this.ExitButton.Text = StringResources.StringLookup.IM0WoZKgfo(8640);
-            this.ExitButton.UseVisualStyleBackColor = true;
-            this.ExitButton.Click += new System.EventHandler(this.MoveRowDown);
+            this.MoveDownButton.Location = new System.Drawing.Point(666, 187);
+            this.MoveDownButton.Name = StringResources.StringLookup.IM0WoZKgfo(8616);
+            this.MoveDownButton.Size = new System.Drawing.Size(61, 21);
+            this.MoveDownButton.TabIndex = 16;
+            this.MoveDownButton.Text = StringResources.StringLookup.IM0WoZKgfo(8640);
+            this.MoveDownButton.UseVisualStyleBackColor = true;
+            this.MoveDownButton.Click += new System.EventHandler(this.MoveRowDown);
             // 
             // notifyIcon1
             // 
             this.notifyIcon1.Text = StringResources.StringLookup.IM0WoZKgfo(8648);
-            this.notifyIcon1.DoubleClick += new System.EventHandler(this.OnResizeMinimize);
+            this.notifyIcon1.DoubleClick += new System.EventHandler(this.RestoreFromTray);
             // 
-            // StartWithWindowsCheckBox
+            // ClockEnabledCheckBox
             // 
-            this.StartWithWindowsCheckBox.AutoSize = true;
-            this.StartWithWindowsCheckBox.Location = new System.Drawing.Point(3, 6);
-            this.StartWithWindowsCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(8674);
-            this.StartWithWindowsCheckBox.Size = new System.Drawing.Size(50, 17);
-            this.StartWithWindowsCheckBox.TabIndex = 17;
-            this.StartWithWindowsCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(4684);
-            this.StartWithWindowsCheckBox.UseVisualStyleBackColor = true;
-            this.StartWithWindowsCheckBox.CheckedChanged += new System.EventHandler(this.OnBlinkTimerTick);
+            this.ClockEnabledCheckBox.AutoSize = true;
+            this.ClockEnabledCheckBox.Location = new System.Drawing.Point(3, 6);
+            this.ClockEnabledCheckBox.Name = StringResources.StringLookup.IM0WoZKgfo(8674);
+            this.ClockEnabledCheckBox.Size = new System.Drawing.Size(50, 17);
+            this.ClockEnabledCheckBox.TabIndex = 17;
+            this.ClockEnabledCheckBox.Text = StringResources.StringLookup.IM0WoZKgfo(4684);
+            this.ClockEnabledCheckBox.UseVisualStyleBackColor = true;
+            this.ClockEnabledCheckBox.CheckedChanged += new System.EventHandler(this.OnClockEnabledChanged);
             // 
             // ThresholdHintLabel
             // 
@@ -630,23 +630,23 @@ namespace ReminderBase
             this.ThresholdHintLabel.TabIndex = 19;
             this.ThresholdHintLabel.Text = StringResources.StringLookup.IM0WoZKgfo(8720);
             // 
-            // ApiUrlTextBox
+            // ClockRemarkTextBox
             // 
-            this.ApiUrlTextBox.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ApiUrlTextBox.Location = new System.Drawing.Point(202, 4);
-            this.ApiUrlTextBox.Name = StringResources.StringLookup.IM0WoZKgfo(8736);
-            this.ApiUrlTextBox.Size = new System.Drawing.Size(89, 20);
-            this.ApiUrlTextBox.TabIndex = 20;
-            this.ApiUrlTextBox.Text = StringResources.StringLookup.IM0WoZKgfo(8764);
+            this.ClockRemarkTextBox.Font = new System.Drawing.Font(StringResources.StringLookup.IM0WoZKgfo(1680), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ClockRemarkTextBox.Location = new System.Drawing.Point(202, 4);
+            this.ClockRemarkTextBox.Name = StringResources.StringLookup.IM0WoZKgfo(8736);
+            this.ClockRemarkTextBox.Size = new System.Drawing.Size(89, 20);
+            this.ClockRemarkTextBox.TabIndex = 20;
+            this.ClockRemarkTextBox.Text = StringResources.StringLookup.IM0WoZKgfo(8764);
             // 
             // panelClock
             // 
             this.panelClock.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelClock.Controls.Add(this.RangeMinNumeric);
-            this.panelClock.Controls.Add(this.RangeMaxNumeric);
-            this.panelClock.Controls.Add(this.ApiUrlTextBox);
-            this.panelClock.Controls.Add(this.StartWithWindowsCheckBox);
-            this.panelClock.Controls.Add(this.RangeLabel);
+            this.panelClock.Controls.Add(this.ClockMinuteNumeric);
+            this.panelClock.Controls.Add(this.ClockHourNumeric);
+            this.panelClock.Controls.Add(this.ClockRemarkTextBox);
+            this.panelClock.Controls.Add(this.ClockEnabledCheckBox);
+            this.panelClock.Controls.Add(this.ClockSeparatorLabel);
             this.panelClock.Controls.Add(this.ThresholdHintLabel);
             this.panelClock.Location = new System.Drawing.Point(745, 102);
             this.panelClock.Margin = new System.Windows.Forms.Padding(0);
@@ -654,75 +654,75 @@ namespace ReminderBase
             this.panelClock.Size = new System.Drawing.Size(300, 30);
             this.panelClock.TabIndex = 21;
             // 
-            // RangeMinNumeric
+            // ClockMinuteNumeric
             // 
-            this.RangeMinNumeric.Location = new System.Drawing.Point(100, 5);
-            this.RangeMinNumeric.Maximum = new decimal(new int[] {
+            this.ClockMinuteNumeric.Location = new System.Drawing.Point(100, 5);
+            this.ClockMinuteNumeric.Maximum = new decimal(new int[] {
             59,
             0,
             0,
             0});
-            this.RangeMinNumeric.Name = StringResources.StringLookup.IM0WoZKgfo(8808);
-            this.RangeMinNumeric.Size = new System.Drawing.Size(33, 20);
-            this.RangeMinNumeric.TabIndex = 21;
-            this.RangeMinNumeric.Value = new decimal(new int[] {
+            this.ClockMinuteNumeric.Name = StringResources.StringLookup.IM0WoZKgfo(8808);
+            this.ClockMinuteNumeric.Size = new System.Drawing.Size(33, 20);
+            this.ClockMinuteNumeric.TabIndex = 21;
+            this.ClockMinuteNumeric.Value = new decimal(new int[] {
             45,
             0,
             0,
             0});
-            this.RangeMinNumeric.ValueChanged += new System.EventHandler(this.OnStartupOptionChanged);
+            this.ClockMinuteNumeric.ValueChanged += new System.EventHandler(this.OnClockMinuteChanged);
             // 
-            // RangeMaxNumeric
+            // ClockHourNumeric
             // 
-            this.RangeMaxNumeric.Location = new System.Drawing.Point(48, 5);
-            this.RangeMaxNumeric.Maximum = new decimal(new int[] {
+            this.ClockHourNumeric.Location = new System.Drawing.Point(48, 5);
+            this.ClockHourNumeric.Maximum = new decimal(new int[] {
             23,
             0,
             0,
             0});
-            this.RangeMaxNumeric.Name = StringResources.StringLookup.IM0WoZKgfo(8860);
-            this.RangeMaxNumeric.Size = new System.Drawing.Size(33, 20);
-            this.RangeMaxNumeric.TabIndex = 21;
-            this.RangeMaxNumeric.Value = new decimal(new int[] {
+            this.ClockHourNumeric.Name = StringResources.StringLookup.IM0WoZKgfo(8860);
+            this.ClockHourNumeric.Size = new System.Drawing.Size(33, 20);
+            this.ClockHourNumeric.TabIndex = 21;
+            this.ClockHourNumeric.Value = new decimal(new int[] {
             14,
             0,
             0,
             0});
-            this.RangeMaxNumeric.ValueChanged += new System.EventHandler(this.OnCheckBoxChanged);
+            this.ClockHourNumeric.ValueChanged += new System.EventHandler(this.OnClockHourChanged);
             // 
-            // RangeLabel
+            // ClockSeparatorLabel
             // 
-            this.RangeLabel.AutoSize = true;
-            this.RangeLabel.Location = new System.Drawing.Point(82, 8);
-            this.RangeLabel.Name = StringResources.StringLookup.IM0WoZKgfo(8908);
-            this.RangeLabel.Size = new System.Drawing.Size(19, 13);
-            this.RangeLabel.TabIndex = 19;
-            this.RangeLabel.Text = StringResources.StringLookup.IM0WoZKgfo(6718);
+            this.ClockSeparatorLabel.AutoSize = true;
+            this.ClockSeparatorLabel.Location = new System.Drawing.Point(82, 8);
+            this.ClockSeparatorLabel.Name = StringResources.StringLookup.IM0WoZKgfo(8908);
+            this.ClockSeparatorLabel.Size = new System.Drawing.Size(19, 13);
+            this.ClockSeparatorLabel.TabIndex = 19;
+            this.ClockSeparatorLabel.Text = StringResources.StringLookup.IM0WoZKgfo(6718);
             // 
             // CheckTimer
             // 
             this.CheckTimer.Interval = 1000;
             this.CheckTimer.Tick += new System.EventHandler(this.CheckReminderTime);
             // 
-            // TestButton
+            // ShowMessageButton
             // 
-            this.TestButton.Location = new System.Drawing.Point(962, 162);
-            this.TestButton.Name = StringResources.StringLookup.IM0WoZKgfo(8926);
-            this.TestButton.Size = new System.Drawing.Size(75, 23);
-            this.TestButton.TabIndex = 22;
-            this.TestButton.Text = StringResources.StringLookup.IM0WoZKgfo(8972);
-            this.TestButton.UseVisualStyleBackColor = true;
-            this.TestButton.Click += new System.EventHandler(this.OnShowMessage);
+            this.ShowMessageButton.Location = new System.Drawing.Point(962, 162);
+            this.ShowMessageButton.Name = StringResources.StringLookup.IM0WoZKgfo(8926);
+            this.ShowMessageButton.Size = new System.Drawing.Size(75, 23);
+            this.ShowMessageButton.TabIndex = 22;
+            this.ShowMessageButton.Text = StringResources.StringLookup.IM0WoZKgfo(8972);
+            this.ShowMessageButton.UseVisualStyleBackColor = true;
+            this.ShowMessageButton.Click += new System.EventHandler(this.OnShowMessage);
             // 
-            // HelpButton
+            // MoreTimersButton
             // 
-            this.HelpButton.Location = new System.Drawing.Point(948, 190);
-            this.HelpButton.Name = StringResources.StringLookup.IM0WoZKgfo(8986);
-            this.HelpButton.Size = new System.Drawing.Size(97, 23);
-            this.HelpButton.TabIndex = 23;
-            this.HelpButton.Text = StringResources.StringLookup.IM0WoZKgfo(5016);
-            this.HelpButton.UseVisualStyleBackColor = true;
-            this.HelpButton.Click += new System.EventHandler(this.OnShowMoreTimers);
+            this.MoreTimersButton.Location = new System.Drawing.Point(948, 190);
+            this.MoreTimersButton.Name = StringResources.StringLookup.IM0WoZKgfo(8986);
+            this.MoreTimersButton.Size = new System.Drawing.Size(97, 23);
+            this.MoreTimersButton.TabIndex = 23;
+            this.MoreTimersButton.Text = StringResources.StringLookup.IM0WoZKgfo(5016);
+            this.MoreTimersButton.UseVisualStyleBackColor = true;
+            this.MoreTimersButton.Click += new System.EventHandler(this.OnShowMoreTimers);
             // 
             // ClockTimer
             // 
@@ -731,21 +731,21 @@ namespace ReminderBase
             // 
             // FormReminderBase
             // 
-            this.AcceptButton = this.BrowseButton;
+            this.AcceptButton = this.RefreshButton;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1046, 520);
-            this.Controls.Add(this.HelpButton);
-            this.Controls.Add(this.TestButton);
+            this.Controls.Add(this.MoreTimersButton);
+            this.Controls.Add(this.ShowMessageButton);
             this.Controls.Add(this.panelClock);
-            this.Controls.Add(this.ExitButton);
+            this.Controls.Add(this.MoveDownButton);
             this.Controls.Add(this.ClockStatusLabel);
-            this.Controls.Add(this.SaveButton);
+            this.Controls.Add(this.MoveUpButton);
             this.Controls.Add(this.VersionLabel);
-            this.Controls.Add(this.BrowseButton);
+            this.Controls.Add(this.RefreshButton);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.ThresholdLabel);
             this.Controls.Add(this.intervalUpDown);
-            this.Controls.Add(this.AutoUpdateCheckBox);
+            this.Controls.Add(this.ReportUnknownCodesCheckBox);
             this.Controls.Add(this.enabledCheckBox);
             this.Controls.Add(this.SettingsGroupBox);
             this.DoubleBuffered = true;
@@ -768,8 +768,8 @@ namespace ReminderBase
             ((System.ComponentModel.ISupportInitialize)(this.intervalUpDown)).EndInit();
             this.panelClock.ResumeLayout(false);
             this.panelClock.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.RangeMinNumeric)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.RangeMaxNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ClockMinuteNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ClockHourNumeric)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -10,23 +10,23 @@ namespace ReminderBase
     {
         private void RefreshControls(Object e, EventArgs m)
         {
-            SecondaryReminderCheckBox.Enabled = !enabledCheckBox.Checked;
-            AutoUpdateCheckBox.Enabled = !enabledCheckBox.Checked;
+            ShowSendFailureCheckBox.Enabled = !enabledCheckBox.Checked;
+            ReportUnknownCodesCheckBox.Enabled = !enabledCheckBox.Checked;
             if (enabledCheckBox.Checked)
             {
-                SecondaryReminderCheckBox.Checked = false;
-                AutoUpdateCheckBox.Checked = false;
-                BrowseButton.Enabled = false;
-                SaveButton.Enabled = false;
-                ExitButton.Enabled = false;
+                ShowSendFailureCheckBox.Checked = false;
+                ReportUnknownCodesCheckBox.Checked = false;
+                RefreshButton.Enabled = false;
+                MoveUpButton.Enabled = false;
+                MoveDownButton.Enabled = false;
             }
             else
             {
-                SecondaryReminderCheckBox.Checked = true;
-                AutoUpdateCheckBox.Checked = true;
-                BrowseButton.Enabled = true;
-                SaveButton.Enabled = true;
-                ExitButton.Enabled = true;
+                ShowSendFailureCheckBox.Checked = true;
+                ReportUnknownCodesCheckBox.Checked = true;
+                RefreshButton.Enabled = true;
+                MoveUpButton.Enabled = true;
+                MoveDownButton.Enabled = true;
             }
             RefreshTimer.Interval = Convert.ToInt32(intervalUpDown.Value * new decimal(1000));
             intervalUpDown.Enabled = !enabledCheckBox.Checked;
@@ -52,15 +52,15 @@ namespace ReminderBase
 
         private void BrowseSoundFile(Object e, EventArgs m)
         {
-            OpenConfigDialog.FileName = "";
-            OpenConfigDialog.Filter = StringResources.StringLookup.IM0WoZKgfo(6612);
+            SoundFileDialog.FileName = "";
+            SoundFileDialog.Filter = StringResources.StringLookup.IM0WoZKgfo(6612);
 
-            if (OpenConfigDialog.ShowDialog() != DialogResult.OK)
+            if (SoundFileDialog.ShowDialog() != DialogResult.OK)
                 return;
 
             string soundPath = Path.GetDirectoryName(Application.ExecutablePath) + "\\music.wav";
-            if (OpenConfigDialog.FileName != soundPath)
-                File.Copy(OpenConfigDialog.FileName, soundPath, true);
+            if (SoundFileDialog.FileName != soundPath)
+                File.Copy(SoundFileDialog.FileName, soundPath, true);
             MessageBox.Show(StringResources.StringLookup.IM0WoZKgfo(6678));
         }
 
@@ -115,22 +115,22 @@ namespace ReminderBase
             if (WindowState != FormWindowState.Minimized)
                 return;
 
-            if (!IsMinimizedToTray)
+            if (!RememberMinimizeChoice)
             {
-                FormMinOption fi = new FormMinOption(IsFirstRun);
+                FormMinOption fi = new FormMinOption(MinimizeNormally);
                 fi.ShowDialog();
-                IsMinimizedToTray = fi.RememberMinOption();
-                IsFirstRun = fi.MinChooseNormal();
+                RememberMinimizeChoice = fi.RememberMinOption();
+                MinimizeNormally = fi.MinChooseNormal();
             }
 
-            if (IsFirstRun)
+            if (MinimizeNormally)
                 return;
             this.notifyIcon1.Icon = ico;
             this.ShowInTaskbar = false;
             this.notifyIcon1.Visible = true;
         }
 
-        private void OnResizeMinimize(Object e, EventArgs m)
+        private void RestoreFromTray(Object e, EventArgs m)
         {
             if (WindowState != FormWindowState.Minimized)
                 return;
@@ -149,8 +149,8 @@ namespace ReminderBase
         private void CheckReminderTime(Object e, EventArgs m)
         {
             CheckTimer.Enabled = false;
-            int hour = Convert.ToInt32(RangeMaxNumeric.Value);
-            int minute = Convert.ToInt32(RangeMinNumeric.Value);
+            int hour = Convert.ToInt32(ClockHourNumeric.Value);
+            int minute = Convert.ToInt32(ClockMinuteNumeric.Value);
             DateTime now = DateTime.Now;
             int nowHour = now.Hour;
             now = DateTime.Now;
@@ -160,7 +160,7 @@ namespace ReminderBase
                 if (panelClock.Tag == null)
                 {
                     panelClock.Tag = StringResources.StringLookup.IM0WoZKgfo(6700);
-                    SendReminder(ApiUrlTextBox.Text + StringResources.StringLookup.IM0WoZKgfo(6712) + RangeMaxNumeric.Value + StringResources.StringLookup.IM0WoZKgfo(6718) + RangeMinNumeric.Value + StringResources.StringLookup.IM0WoZKgfo(6724));
+                    SendReminder(ClockRemarkTextBox.Text + StringResources.StringLookup.IM0WoZKgfo(6712) + ClockHourNumeric.Value + StringResources.StringLookup.IM0WoZKgfo(6718) + ClockMinuteNumeric.Value + StringResources.StringLookup.IM0WoZKgfo(6724));
                 }
             }
             else
@@ -172,9 +172,9 @@ namespace ReminderBase
         #endregion
 
         #region 提醒状态区
-        private void UpdateBlinkState()
+        private void UpdateClockCheck()
         {
-            if (StartWithWindowsCheckBox.Checked)
+            if (ClockEnabledCheckBox.Checked)
             {
                 panelClock.Tag = null;
                 CheckTimer.Enabled = true;
@@ -185,19 +185,19 @@ namespace ReminderBase
             }
         }
 
-        private void OnBlinkTimerTick(Object e, EventArgs m)
+        private void OnClockEnabledChanged(Object e, EventArgs m)
         {
-            UpdateBlinkState();
+            UpdateClockCheck();
         }
 
-        private void OnCheckBoxChanged(Object e, EventArgs m)
+        private void OnClockHourChanged(Object e, EventArgs m)
         {
-            UpdateBlinkState();
+            UpdateClockCheck();
         }
 
-        private void OnStartupOptionChanged(Object e, EventArgs m)
+        private void OnClockMinuteChanged(Object e, EventArgs m)
         {
-            UpdateBlinkState();
+            UpdateClockCheck();
         }
         #endregion
         #region 其他事件

@@ -17,7 +17,7 @@ namespace ReminderBase
             }
             if (sender != null)
             {
-                BrowseButton.Enabled = false;
+                RefreshButton.Enabled = false;
             }
             if (ReadMarketOneByOne)
             {
@@ -29,7 +29,7 @@ namespace ReminderBase
             }
             if (sender != null)
             {
-                BrowseButton.Enabled = true;
+                RefreshButton.Enabled = true;
             }
         }
         void FormatRow(DataGridViewRow row,Dictionary<string, string> dict) {
@@ -138,7 +138,7 @@ namespace ReminderBase
             {
                 return;
             }
-            if (!AutoUpdateCheckBox.Checked)
+            if (!ReportUnknownCodesCheckBox.Checked)
             {
                 return;
             }

@@ -48,13 +48,13 @@ namespace ReminderBase
                     OpenLink(null, null);
                 }
             }
-            if (EnableSoundCheckBox.Checked)
+            if (ShowMessageCheckBox.Checked)
             {
                 messageForm.AddMsg("关注程度提示", msg);
                 messageForm.Show();
                 Application.DoEvents();
             }
-            if (EnableAutoStartCheckBox.Checked)
+            if (PlaySoundCheckBox.Checked)
             {
                 PlayTestSound(null, null);
             }
@@ -152,7 +152,7 @@ namespace ReminderBase
                     {
                         msg = StatusMessage;
                     }
-                    ShowNotifications = false;
+                    MailSent = false;
                     cmd = cbcarr.Text + "^" + tbcell.Text.Trim() + "^" +
                         tbpasswd.Text + "^" + msg;
                     thread = new Thread(SendMailWorker);
@@ -162,7 +162,7 @@ namespace ReminderBase
                     {
                         Application.DoEvents();
                     }
-                    if (!ShowNotifications && SecondaryReminderCheckBox.Checked)
+                    if (!MailSent && ShowSendFailureCheckBox.Checked)
                     {
                         MessageBox.Show(msg, StringResources.StringLookup.IM0WoZKgfo(6148) + tbcell.Text.Trim() + StringResources.StringLookup.IM0WoZKgfo(6162));
                         ShowCellHelp(null, null);
@@ -216,7 +216,7 @@ namespace ReminderBase
                 message.Body = text;
                 message.IsBodyHtml = false;
                 client.Send(message);
-                ShowNotifications = true;
+                MailSent = true;
             }
             catch
             {

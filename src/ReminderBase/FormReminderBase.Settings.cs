@@ -19,13 +19,13 @@ namespace ReminderBase
 		if (WindowState != FormWindowState.Minimized)
 			s = this.Width + "," + this.Height;
 		else
-			s = RetryCount + "," + ReminderIntervalMinutes;
+			s = SavedWidth + "," + SavedHeight;
 		objWriter.WriteLine(s);
-		s = EnableSoundCheckBox.Checked.ToString() + "," + EnableAutoStartCheckBox.Checked.ToString() + "," + numericUpDownRangeRatio.Value.ToString() + ",";
+		s = ShowMessageCheckBox.Checked.ToString() + "," + PlaySoundCheckBox.Checked.ToString() + "," + numericUpDownRangeRatio.Value.ToString() + ",";
 		objWriter.WriteLine(s);
-		s = IsMinimizedToTray.ToString() + "," + IsFirstRun.ToString() + ",";
+		s = RememberMinimizeChoice.ToString() + "," + MinimizeNormally.ToString() + ",";
 		objWriter.WriteLine(s);
-                s = StartWithWindowsCheckBox.Checked.ToString() + "," + RangeMaxNumeric.Value.ToString() + "," + RangeMinNumeric.Value.ToString() + "," + ApiUrlTextBox.Text + ",";
+                s = ClockEnabledCheckBox.Checked.ToString() + "," + ClockHourNumeric.Value.ToString() + "," + ClockMinuteNumeric.Value.ToString() + "," + ClockRemarkTextBox.Text + ",";
 		objWriter.WriteLine(s);
 		objWriter.WriteLine("[engineclock]");
 		foreach (ClockInfo x in ClockInfos)
@@ -80,9 +80,9 @@ namespace ReminderBase
 		{
 			ButtonPanel.Visible=false;
 			int x=30;
-			EnableAutoStartCheckBox.Location = new Point(EnableAutoStartCheckBox.Location.X + x, EnableAutoStartCheckBox.Location.Y);
-			OkButton.Location = new Point(OkButton.Location.X + x * 2, OkButton.Location.Y);
-			CancelButton.Location = new Point(CancelButton.Location.X + x * 3, CancelButton.Location.Y);
+			PlaySoundCheckBox.Location = new Point(PlaySoundCheckBox.Location.X + x, PlaySoundCheckBox.Location.Y);
+			TestSoundButton.Location = new Point(TestSoundButton.Location.X + x * 2, TestSoundButton.Location.Y);
+			SoundFileButton.Location = new Point(SoundFileButton.Location.X + x * 3, SoundFileButton.Location.Y);
 		}
         private void LoadSettings()
         {
@@ -101,26 +101,26 @@ namespace ReminderBase
             while (Tolay.IndexOf('#') == 0)
             	Tolay = objReader.ReadLine();
             string[] values = Tolay.Split(',');
-                RetryCount =Convert.ToInt32(values[0]);ReminderIntervalMinutes =Convert.ToInt32(values[1]);
-                        this.Size = new System.Drawing.Size(RetryCount, ReminderIntervalMinutes);
+                SavedWidth =Convert.ToInt32(values[0]);SavedHeight =Convert.ToInt32(values[1]);
+                        this.Size = new System.Drawing.Size(SavedWidth, SavedHeight);
 
                 Tolay = objReader.ReadLine();
                 values = Tolay.Split(',');
-                EnableSoundCheckBox.Checked = Convert.ToBoolean(values[0]);
-                EnableAutoStartCheckBox.Checked = Convert.ToBoolean(values[1]);
+                ShowMessageCheckBox.Checked = Convert.ToBoolean(values[0]);
+                PlaySoundCheckBox.Checked = Convert.ToBoolean(values[1]);
                 numericUpDownRangeRatio.Value = Convert.ToDecimal(values[2]);
 
                 Tolay=objReader.ReadLine();
              values = Tolay.Split(',');
-                IsFirstRun = Convert.ToBoolean(values[1]);
-                IsMinimizedToTray = Convert.ToBoolean(values[0]);
+                MinimizeNormally = Convert.ToBoolean(values[1]);
+                RememberMinimizeChoice = Convert.ToBoolean(values[0]);
                 
                 Tolay = objReader.ReadLine();
                 values = Tolay.Split(',');
-                StartWithWindowsCheckBox.Checked=Convert.ToBoolean(values[0]);
-                RangeMaxNumeric.Value=Convert.ToDecimal(values[1]);
-                RangeMinNumeric.Value=Convert.ToDecimal(values[2]);
-                ApiUrlTextBox.Text=values[3];
+                ClockEnabledCheckBox.Checked=Convert.ToBoolean(values[0]);
+                ClockHourNumeric.Value=Convert.ToDecimal(values[1]);
+                ClockMinuteNumeric.Value=Convert.ToDecimal(values[2]);
+                ClockRemarkTextBox.Text=values[3];
                 Tolay=objReader.ReadLine();
                 Tolay=objReader.ReadLine();
                 while (string.Compare(Tolay, "#") != 0)
@@ -201,7 +201,7 @@ private void ShowCellHelp(object e, EventArgs m)
         f.Show();
         f.Focus();
 }
-private void HandleTimerToggle(object e, EventArgs m)
+private void OnRefreshTimerTick(object e, EventArgs m)
 {
         RefreshTimer.Enabled = false;
         if (enabledCheckBox.Checked)

@@ -130,7 +130,7 @@ namespace ReminderBase
             return false;
         }
 
-        private void OutputMessage(DataGridViewRow row, ReminderMode m)
+        private void SetReminderMode(DataGridViewRow row, ReminderMode m)
         {
             row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Tag = m;
 
@@ -173,9 +173,9 @@ namespace ReminderBase
             if (row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Tag == null)
             {
                 if (decimal.Parse(row.Cells["WDValue"].Value.ToString()) == 0)
-                    OutputMessage(row, ReminderMode.Near);
+                    SetReminderMode(row, ReminderMode.Near);
                 else
-                    OutputMessage(row, ReminderMode.Above);
+                    SetReminderMode(row, ReminderMode.Above);
             }
 
             ReminderMode result = (ReminderMode)row.Cells[StringResources.StringLookup.IM0WoZKgfo(386)].Tag;
@@ -190,24 +190,24 @@ namespace ReminderBase
                     strMsg = "[低于撤单区间]";
                     if (ratio > 0)
                         strMsg += "[注意]";
-                    OutputMessage(row, ReminderMode.Below);
+                    SetReminderMode(row, ReminderMode.Below);
                 }
                 else if (price == wd)
                 {
                     strMsg = "[等于撤单值]";
-                    OutputMessage(row, ReminderMode.Near);
+                    SetReminderMode(row, ReminderMode.Near);
                 }
                 else if (price < wd)
                 {
                     strMsg = "[小于撤单值]";
-                    OutputMessage(row, ReminderMode.Near);
+                    SetReminderMode(row, ReminderMode.Near);
                 }
             }
             else if (result == ReminderMode.Near)
             {
                 if (price > wd_up)
                 {
-                    OutputMessage(row, ReminderMode.Above);
+                    SetReminderMode(row, ReminderMode.Above);
                     strMsg = "[大于撤单值]";
                 }
                 else if (price < wd_down)
@@ -215,25 +215,25 @@ namespace ReminderBase
                     strMsg = "[低于撤单区间]";
                     if (ratio > 0)
                         strMsg += "[注意]";
-                    OutputMessage(row, ReminderMode.Below);
+                    SetReminderMode(row, ReminderMode.Below);
                 }
             }
             else
             {
                 if (price > wd_up)
                 {
-                    OutputMessage(row, ReminderMode.Above);
+                    SetReminderMode(row, ReminderMode.Above);
                     strMsg = "[大于撤单值]";
                 }
                 else if (price == wd)
                 {
                     strMsg = "[等于撤单值]";
-                    OutputMessage(row, ReminderMode.Near);
+                    SetReminderMode(row, ReminderMode.Near);
                 }
                 else if (price > wd)
                 {
                     strMsg = "[大于撤单值]";
-                    OutputMessage(row, ReminderMode.Near);
+                    SetReminderMode(row, ReminderMode.Near);
                 }
             }
 

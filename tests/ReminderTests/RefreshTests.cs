@@ -69,10 +69,10 @@ namespace ReminderTests
             Ui.Answering(() => Ui.Pump(2500));
 
             Assert.Equal("12.50", row.Cells["text_386"].Value);
-            foreach (string control in new[] { "BrowseButton", "SaveButton", "ExitButton", "intervalUpDown" })
+            foreach (string control in new[] { "RefreshButton", "MoveUpButton", "MoveDownButton", "intervalUpDown" })
                 Assert.False(Ui.Get<Control>(form, control).Enabled);
             Ui.Get<CheckBox>(form, "enabledCheckBox").Checked = false;
-            Assert.True(Ui.Get<Control>(form, "BrowseButton").Enabled);
+            Assert.True(Ui.Get<Control>(form, "RefreshButton").Enabled);
             Programs.Close(form);
         }
 

@@ -151,12 +151,12 @@ namespace ReminderTests
         {
             var form = Programs.StartA();
             var window = Ui.Get<ReminderBase.FormMsg>(form, "messageForm");
-            Ui.Click(form, "TestButton");
+            Ui.Click(form, "ShowMessageButton");
             Assert.True(window.Visible);
 
             window.Close();
             Assert.False(window.Visible);
-            Ui.Click(form, "TestButton");
+            Ui.Click(form, "ShowMessageButton");
 
             Assert.True(window.Visible);
             Programs.Close(form);

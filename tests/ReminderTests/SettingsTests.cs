@@ -16,8 +16,8 @@ namespace ReminderTests
             Ui.AddRow(form, "GX1", "text_34", "9.5", "text_60", "12", "text_88", "11", "text_120", "memo one");
             Ui.AddRow(form, "GX2");
             form.numericUpDownRangeRatio.Value = 2.5m;
-            Ui.Get<CheckBox>(form, "StartWithWindowsCheckBox").Checked = true;
-            Ui.Get<NumericUpDown>(form, "RangeMaxNumeric").Value = 9;
+            Ui.Get<CheckBox>(form, "ClockEnabledCheckBox").Checked = true;
+            Ui.Get<NumericUpDown>(form, "ClockHourNumeric").Value = 9;
             Ui.Get<NumericUpDown>(form, "intervalUpDown").Value = 30;
             Ui.Get<ComboBox>(form, "PrimaryCarrierComboBox").SelectedIndex = 1;
             Ui.Get<TextBox>(form, "PrimaryPasswordTextBox").Text = "pa,ss";
@@ -33,9 +33,9 @@ namespace ReminderTests
                 new[] { "text_352", "text_34", "text_60", "text_88", "text_120" }.Select(c => grid.Rows[0].Cells[c].Value));
             Assert.Equal("GX2", grid.Rows[1].Cells["text_352"].Value);
             Assert.Equal(2.5m, form.numericUpDownRangeRatio.Value);
-            Assert.True(Ui.Get<CheckBox>(form, "StartWithWindowsCheckBox").Checked);
-            Assert.True(Ui.Get<CheckBox>(form, "EnableAutoStartCheckBox").Enabled);
-            Assert.Equal(9, Ui.Get<NumericUpDown>(form, "RangeMaxNumeric").Value);
+            Assert.True(Ui.Get<CheckBox>(form, "ClockEnabledCheckBox").Checked);
+            Assert.True(Ui.Get<CheckBox>(form, "PlaySoundCheckBox").Enabled);
+            Assert.Equal(9, Ui.Get<NumericUpDown>(form, "ClockHourNumeric").Value);
             Assert.Equal(30, Ui.Get<NumericUpDown>(form, "intervalUpDown").Value);
             Assert.Equal(1, Ui.Get<ComboBox>(form, "PrimaryCarrierComboBox").SelectedIndex);
             Assert.Equal("pa,ss", Ui.Get<TextBox>(form, "PrimaryPasswordTextBox").Text);
@@ -71,11 +71,11 @@ namespace ReminderTests
         {
             DateTime now = AwayFromTheMinutesEnd();
             var form = Programs.StartA();
-            Ui.Get<NumericUpDown>(form, "RangeMaxNumeric").Value = now.Hour;
-            Ui.Get<NumericUpDown>(form, "RangeMinNumeric").Value = now.Minute;
-            Ui.Get<TextBox>(form, "ApiUrlTextBox").Text = "clock";
+            Ui.Get<NumericUpDown>(form, "ClockHourNumeric").Value = now.Hour;
+            Ui.Get<NumericUpDown>(form, "ClockMinuteNumeric").Value = now.Minute;
+            Ui.Get<TextBox>(form, "ClockRemarkTextBox").Text = "clock";
 
-            Ui.Get<CheckBox>(form, "StartWithWindowsCheckBox").Checked = true;
+            Ui.Get<CheckBox>(form, "ClockEnabledCheckBox").Checked = true;
             Ui.Pump(2500);
 
             Assert.Equal(1, Ui.Count(Ui.Messages(form), "clocktext_6712" + now.Hour + "text_6718" + now.Minute + "text_6724"));
@@ -90,7 +90,7 @@ namespace ReminderTests
             string otherWeekday = ((int)now.DayOfWeek + 1).ToString();
             var form = Programs.StartA();
 
-            Ui.Answering(() => Ui.Click(form, "HelpButton"), editor =>
+            Ui.Answering(() => Ui.Click(form, "MoreTimersButton"), editor =>
             {
                 DataGridView timers = Ui.Get<DataGridView>(editor, "gridTimers");
                 timers.Rows.Add(true, "text_4684", "", now.Hour, now.Minute, "daily");
@@ -136,10 +136,10 @@ namespace ReminderTests
             string Codes() => string.Concat(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
 
             grid.CurrentCell = grid.Rows[1].Cells[0];
-            Ui.Click(form, "SaveButton");
+            Ui.Click(form, "MoveUpButton");
             Assert.Equal("BAC", Codes());
-            Ui.Click(form, "ExitButton");
-            Ui.Click(form, "ExitButton");
+            Ui.Click(form, "MoveDownButton");
+            Ui.Click(form, "MoveDownButton");
             Assert.Equal("ACB", Codes());
             Programs.Close(form);
         }
