@@ -253,7 +253,7 @@ namespace ReminderBase
             SetFormName(this, StringResources.StringLookup.IM0WoZKgfo(1982));
             SetStartPosition(this, System.Windows.Forms.FormStartPosition.CenterScreen);
             SetControlText(this, StringResources.StringLookup.IM0WoZKgfo(2028));
-            AddFormClosingHandler(this, new System.Windows.Forms.FormClosingEventHandler(this.FormClosing));
+            AddFormClosingHandler(this, new System.Windows.Forms.FormClosingEventHandler(this.FormAgreementWithdraw_FormClosing));
             AddLoadHandler(this, new System.EventHandler(this.FormAgreementWithdraw_Load));
             ResumeControlLayout(this, false);
             PerformControlLayout(this);

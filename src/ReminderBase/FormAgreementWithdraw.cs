@@ -21,7 +21,7 @@ namespace ReminderBase
             label1.Text = label1.Text.Replace(StringResources.StringLookup.IM0WoZKgfo(1338), src);
         }
 
-        private void FormClosing(object e, FormClosingEventArgs m)
+        private void FormAgreementWithdraw_FormClosing(object e, FormClosingEventArgs m)
         {
             if (!agree)
             {

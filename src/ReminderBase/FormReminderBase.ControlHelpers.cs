@@ -381,7 +381,7 @@ namespace ReminderBase {
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object GetComboItems2(object comboBox) {
+        internal static object GetComboBoxItems(object comboBox) {
             return ((global::System.Windows.Forms.ComboBox)(comboBox)).Items;
         }
         

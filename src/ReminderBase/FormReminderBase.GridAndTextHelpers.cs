@@ -525,7 +525,7 @@ namespace ReminderBase
         }
         internal static void InvokeSaveMoreToFile(object form, object writer)
         {
-            ((ReminderBase.FormReminderBase)form).SaveMore2File((System.IO.StreamWriter)writer);
+            ((ReminderBase.FormReminderBase)form).SaveMoreToFile((System.IO.StreamWriter)writer);
         }
         internal static void WriteDecimalLine(object writer, decimal value)
         {

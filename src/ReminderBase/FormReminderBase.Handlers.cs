@@ -28,7 +28,7 @@ namespace ReminderBase
                 MoveUpButton.Enabled = true;
                 MoveDownButton.Enabled = true;
             }
-            RefreshTimer.Interval = Convert.ToInt32(intervalUpDown.Value * new decimal(1000));
+            RefreshTimer.Interval = Convert.ToInt32(intervalUpDown.Value * 1000m);
             intervalUpDown.Enabled = !enabledCheckBox.Checked;
             RefreshTimer.Enabled = enabledCheckBox.Checked;
         }
@@ -83,7 +83,7 @@ namespace ReminderBase
             int rowNum = ReminderGrid.CurrentCell.RowIndex;
             if (rowNum == ReminderGrid.Rows.Count - 1 || rowNum == 0)
                 return;
-            DataGridViewRow selectedRow = (DataGridViewRow)ReminderGrid.Rows[rowNum];
+            DataGridViewRow selectedRow = ReminderGrid.Rows[rowNum];
             ReminderGrid.Rows.Remove(selectedRow);
             ReminderGrid.Rows.Insert(rowNum - 1, selectedRow);
             selectedRow.Selected = true;
@@ -102,7 +102,7 @@ namespace ReminderBase
             int rowNum = ReminderGrid.CurrentCell.RowIndex;
             if (rowNum == ReminderGrid.Rows.Count - 1 || rowNum == ReminderGrid.Rows.Count - 2)
                 return;
-            DataGridViewRow selectedRow = (DataGridViewRow)ReminderGrid.Rows[rowNum];
+            DataGridViewRow selectedRow = ReminderGrid.Rows[rowNum];
             ReminderGrid.Rows.Remove(selectedRow);
             ReminderGrid.Rows.Insert(rowNum + 1, selectedRow);
             selectedRow.Selected = true;
@@ -151,11 +151,7 @@ namespace ReminderBase
             CheckTimer.Enabled = false;
             int hour = Convert.ToInt32(ClockHourNumeric.Value);
             int minute = Convert.ToInt32(ClockMinuteNumeric.Value);
-            DateTime now = DateTime.Now;
-            int nowHour = now.Hour;
-            now = DateTime.Now;
-            int nowMinute = now.Minute;
-            if (hour == nowHour && minute == nowMinute)
+            if (hour == DateTime.Now.Hour && minute == DateTime.Now.Minute)
             {
                 if (panelClock.Tag == null)
                 {
@@ -249,14 +245,12 @@ namespace ReminderBase
                         }
                     }
                 }
-                DateTime now = DateTime.Now;
-                if (now.Hour != item.hour)
+                if (DateTime.Now.Hour != item.hour)
                 {
                     item.done = false;
                     continue;
                 }
-                now = DateTime.Now;
-                if (now.Minute != item.minute)
+                if (DateTime.Now.Minute != item.minute)
                 {
                     item.done = false;
                     continue;

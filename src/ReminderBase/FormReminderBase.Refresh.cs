@@ -41,18 +41,18 @@ namespace ReminderBase
                 }
 
             }
-            string zfs = row.Cells[StringResources.StringLookup.IM0WoZKgfo(422)].Value.ToString();
-            if (zfs.Contains("%"))
+            string changeText = row.Cells[StringResources.StringLookup.IM0WoZKgfo(422)].Value.ToString();
+            if (changeText.Contains("%"))
             {
-                zfs = zfs.Substring(0, zfs.Length - ("%").Length);
+                changeText = changeText.Substring(0, changeText.Length - ("%").Length);
             }
-            decimal zfb00 = decimal.Parse(zfs);
+            decimal changePercent = decimal.Parse(changeText);
             Color cl;
-            if (zfb00 > 0m)
+            if (changePercent > 0m)
             {
                 cl = Color.Red;
             }
-            else if (zfb00 < 0m)
+            else if (changePercent < 0m)
             {
                 cl = Color.Green;
             }
@@ -64,7 +64,7 @@ namespace ReminderBase
         }
         void RefreshPrices()
         {
-            decimal ReadThreadSleep = Convert.ToDecimal(intervalUpDown.Value);
+            decimal ReadThreadSleep = intervalUpDown.Value;
             if (!enabledCheckBox.Checked)
             {
                 ReadThreadSleep = 0m;
@@ -76,7 +76,7 @@ namespace ReminderBase
                 while (it.MoveNext())
                 {
                     DataGridViewRow item = (DataGridViewRow)it.Current;
-                    String stockCodes = (String)mkt.GetCombineCode(item);
+                    String stockCodes = mkt.GetCombineCode(item);
                     Dictionary<string, string> dict = mkt.GetResult(stockCodes);
                     if (dict == null || dict.Count == 0)
                     {
@@ -106,7 +106,7 @@ namespace ReminderBase
                     {
                         continue;
                     }
-                    String thisStockCode = (String)mkt.GetCombineCode(item);
+                    String thisStockCode = mkt.GetCombineCode(item);
                     Dictionary<string, string> dict = mkt.GetResult(thisStockCode);
                     if (dict == null || dict.Count == 0)
                     {

@@ -15,9 +15,8 @@ namespace ReminderBase
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void CheckPriceReminder(DataGridViewRow row)
         {
-            string rtnmsg = string.Empty;
-            rtnmsg = BuildReminderMessage(row);
-            if ((rtnmsg.Length) > 0)
+            string rtnmsg = BuildReminderMessage(row);
+            if (rtnmsg.Length > 0)
             {
                 SendPriceReminder(row, rtnmsg);
             }
@@ -228,7 +227,7 @@ namespace ReminderBase
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void SaveMore2File(StreamWriter file)
+        public virtual void SaveMoreToFile(StreamWriter file)
         {
 
         }

@@ -33,7 +33,7 @@ namespace ReminderBase
 		    objWriter.WriteLine(x.enabled.ToString()+","+x.perwhat+","+x.freq+","+x.hour+","+x.minute+","+x.remark);
 		}
 		objWriter.WriteLine("#");
-		SaveMore2File(objWriter);
+		SaveMoreToFile(objWriter);
 	        int y = 0;
 	        while ( y < ReminderCheckBoxes.Count)
 	        {

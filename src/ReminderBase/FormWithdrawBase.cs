@@ -64,7 +64,7 @@ namespace ReminderBase
             CalcWdPrice(e);
         }
 
-        public override void SaveMore2File(StreamWriter file)
+        public override void SaveMoreToFile(StreamWriter file)
         {
             string str = "";
             str += checkBoxRangeWarn.Checked.ToString() + "," + numericUpDownWithdrawRatio.Value.ToString();

@@ -79,7 +79,7 @@ namespace ReminderBase
 
             ThObject = new Thread(new ParameterizedThreadStart(ReadFromWeb));//线程对象
             ThObject.IsBackground = true;                                    //设置为后台线程
-            ThObject.Start((object)freq);
+            ThObject.Start(freq);
 
             while (true)
             {

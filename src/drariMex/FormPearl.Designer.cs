@@ -197,8 +197,8 @@ namespace drariMex
             SetControlName(this, StringResources.StringLookup.IM0WoZKgfo(776));
             SetText(this, StringResources.StringLookup.IM0WoZKgfo(798));
             AddLoadHandler(this, new EventHandler(FormPearl_Load));
-            SetChildIndex3(GetControls(this), label6, 0);
-            SetChildIndex3(GetControls(this), dataGridView, 0);
+            SetChildIndex(GetControls(this), label6, 0);
+            SetChildIndex(GetControls(this), dataGridView, 0);
             EndInitialize(dataGridView);
             ResumeControlLayout(this, false);
             PerformControlLayout(this);
@@ -403,7 +403,7 @@ namespace drariMex
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetChildIndex3(object e, object m, int o)
+        internal static void SetChildIndex(object e, object m, int o)
         {
             ((Control.ControlCollection)e).SetChildIndex((Control)m, o);
         }
